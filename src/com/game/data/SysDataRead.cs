@@ -1,0 +1,15 @@
+using Excel;
+using com.relationframework.model.data;
+using com.relationframework.data;
+using com.game.data;
+using UnityEngine;
+
+namespace com.game.data
+{
+    public partial class SysDataRead
+    {
+		public SysDataRead()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Com.Game.Module.Trump
+{
+	using UnityEngine;
+
+	internal class TrumpItem : MonoBehaviour
+	{
+		public uint id;
+	}
+}
