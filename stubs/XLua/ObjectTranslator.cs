@@ -224,7 +224,10 @@ namespace XLua
         static int ObjectSet(IntPtr L) => Guard(L, t =>
         {
             object o = t.GetObject(L, 1, typeof(object));
-            return t.SetMember(L, o.GetType(), o, LuaAPI.lua_tostring(L, 2), 3);
+            if (!(o is IList list) || LuaAPI.lua_type(L, 2) != LuaTypes.LUA_TNUMBER) return t.SetMember(L, o.GetType(), o, LuaAPI.lua_tostring(L, 2), 3);
+            Type type = o.GetType();
+            list[LuaAPI.xlua_tointeger(L, 2)] = t.GetObject(L, 3, type.IsArray ? type.GetElementType() : type.GetGenericArguments().FirstOrDefault() ?? typeof(object));
+            return 0;
         });
 
         static int ObjectCall(IntPtr L) => Guard(L, t =>
