@@ -1,6 +1,4 @@
-using Excel;
-using com.relationframework.model.data;
-using com.relationframework.data;
+using ExcelDataReader;
 using com.game.data;
 using UnityEngine;
 

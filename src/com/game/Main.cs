@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.IO;
+using com.game.module.test;
+using UnityEngine;
+
+namespace com.game
+{
+    /// <summary>
+    /// The start: reads the settings (StreamingAssets/config, key=value lines), loads the language,
+    /// creates the controls, connects to the server; each frame it dispatches received frames.
+    /// </summary>
+    public class Main : MonoBehaviour
+    {
+        public static readonly Dictionary<string, string> Settings = new Dictionary<string, string>();
+
+        private void Start()
+        {
+            foreach (string line in File.ReadAllLines(Path.Combine(Application.streamingAssetsPath, "config")))
+            {
+                int eq = line.IndexOf('=');
+                if (eq > 0)
+                {
+                    Settings[line.Substring(0, eq).Trim()] = line.Substring(eq + 1).Trim();
+                }
+            }
+            LanguageManager.Load(Settings["lang"]);
+            string[] server = Settings["server"].Split(':');
+            AppNet.gameNet.connect(server[0], int.Parse(server[1]));
+        }
+
+        private void Update()
+        {
+            AppNet.gameNet.Update();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using com.game.data;
+
+namespace com.game.manager
+{
+    /// <summary>The data sheets' rows, read on first use and kept by their id.</summary>
+    public class BaseDataMgr
+    {
+        public static readonly BaseDataMgr instance = new BaseDataMgr();
+
+        private readonly Dictionary<Type, IList> lists = new Dictionary<Type, IList>();
+        private readonly Dictionary<Type, Dictionary<uint, object>> byId = new Dictionary<Type, Dictionary<uint, object>>();
+
+        public List<T> GetDataListByType<T>() where T : new()
+        {
+            IList list;
+            if (!lists.TryGetValue(typeof(T), out list))
+            {
+                List<T> rows = new SysDataRead().Read<T>();
+                Dictionary<uint, object> ids = new Dictionary<uint, object>();
+                foreach (T row in rows)
+                {
+                    ids[Convert.ToUInt32(typeof(T).GetField("id").GetValue(row))] = row;
+                }
+                lists[typeof(T)] = list = rows;
+                byId[typeof(T)] = ids;
+            }
+            return (List<T>)list;
+        }
+
+        /// <summary>The row with this id, or null.</summary>
+        public T GetDataById<T>(uint id) where T : class, new()
+        {
+            GetDataListByType<T>();
+            object row;
+            return byId[typeof(T)].TryGetValue(id, out row) ? (T)row : null;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace com.game.module.test
+{
+    /// <summary>One shared instance of T, created on first use.</summary>
+    public class Singleton<T> where T : new()
+    {
+        private static T _instance;
+
+        public static T Instance
+        {
+            get
+            {
+                if (_instance == null)
+                {
+                    _instance = new T();
+                }
+                return _instance;
+            }
+        }
+    }
+}
