@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using com.game.module.Hotfix;
 using com.game.module.test;
 using UnityEngine;
 
@@ -7,7 +8,8 @@ namespace com.game
 {
     /// <summary>
     /// The start: reads the settings (StreamingAssets/config, key=value lines), loads the language,
-    /// creates the controls, connects to the server; each frame it dispatches received frames.
+    /// creates the controls, connects to the server, starts xLua; each frame it dispatches received
+    /// frames and ticks xLua.
     /// </summary>
     public class Main : MonoBehaviour
     {
@@ -26,11 +28,13 @@ namespace com.game
             LanguageManager.Load(Settings["lang"]);
             string[] server = Settings["server"].Split(':');
             AppNet.gameNet.connect(server[0], int.Parse(server[1]));
+            MyXLua.StartXLua();
         }
 
         private void Update()
         {
             AppNet.gameNet.Update();
+            MyXLua.Tick();
         }
     }
 }

@@ -75,12 +75,8 @@ namespace com.game.module.Hotfix
 
         public static void OpenViewByLua(string luaName)
         {
-            if (!views.TryGetValue(luaName, out LuaView view))
-            {
-                BaseLuaViewGetVariables(luaName, out string cSharpClassName, out _, out _, out _, out _, out _);
-                Type host = cSharpClassName == null ? typeof(LuaView) : FindType(cSharpClassName);
-                views[luaName] = view = (LuaView)Activator.CreateInstance(host, luaName);
-            }
+            LuaView view;
+            if (!views.TryGetValue(luaName, out view)) views[luaName] = view = new LuaView(luaName);
             view.OpenView();
         }
 
@@ -107,23 +103,16 @@ namespace com.game.module.Hotfix
             object value;
             switch (pInt)
             {
-                case 0: value = (byte)ms.ReadByte(); break;
-                case 1: value = (ushort)ReadBig(ms, 2); break;
-                case 2: value = (uint)ReadBig(ms, 4); break;
-                case 3: value = ReadBig(ms, 8); break;
-                case 4: value = (int)ReadBig(ms, 4); break;
-                case 5: byte[] text = new byte[ReadBig(ms, 2)]; ms.Read(text, 0, text.Length); value = Encoding.UTF8.GetString(text); break;
+                case 0: value = Proto.BaseProto.ReadU8(ms); break;
+                case 1: value = Proto.BaseProto.ReadU16(ms); break;
+                case 2: value = Proto.BaseProto.ReadU32(ms); break;
+                case 3: value = Proto.BaseProto.ReadU64(ms); break;
+                case 4: value = Proto.BaseProto.ReadI32(ms); break;
+                case 5: value = Proto.BaseProto.ReadString(ms); break;
                 default: throw new ArgumentException("unknown wire kind " + pInt);
             }
             if (scale >= 0) value = Convert.ToDouble(value) / Math.Pow(10, scale);
             Store(pv, memberName, value);
-        }
-
-        static ulong ReadBig(MemoryStream ms, int bytes)
-        {
-            ulong value = 0;
-            for (int i = 0; i < bytes; i++) value = value << 8 | (byte)ms.ReadByte();
-            return value;
         }
 
         // Reads a nested record of the named type into the named field of pv, or appends it to a list.
