@@ -112,7 +112,15 @@ namespace UnityEngine
             behaviours.RemoveAll(mb => !mb);
             foreach (MonoBehaviour mb in behaviours.ToArray())
             {
-                if (mb) mb.Frame();
+                try
+                {
+                    if (mb) mb.Frame();
+                }
+                catch (Exception e)
+                {
+                    // As in Unity, an error in one behaviour is logged and the frame goes on.
+                    Debug.LogError(e.InnerException ?? e);
+                }
             }
         }
     }

@@ -48,9 +48,10 @@ namespace Game.Tests
             Server.Write(frame, 0, frame.Length);
         }
 
-        /// <summary>Runs frames until the condition holds (or fails after 5 s).</summary>
+        /// <summary>Runs frames of the started program until the condition holds (or fails after 5 s).</summary>
         public static void TickUntil(Func<bool> done, float deltaTime = 0.05f)
         {
+            Assert.NotNull(Server);
             DateTime end = DateTime.Now.AddSeconds(5);
             while (!done())
             {

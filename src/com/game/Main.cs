@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using com.game.module.map;
 using com.game.module.test;
 using UnityEngine;
 
@@ -24,6 +25,7 @@ namespace com.game
                 }
             }
             LanguageManager.Load(Settings["lang"]);
+            MapControl mapControl = Singleton<MapControl>.Instance;
             string[] server = Settings["server"].Split(':');
             AppNet.gameNet.connect(server[0], int.Parse(server[1]));
         }
@@ -31,6 +33,7 @@ namespace com.game
         private void Update()
         {
             AppNet.gameNet.Update();
+            Singleton<MapMode>.Instance.Update();
         }
     }
 }
