@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using com.game.module.map;
@@ -25,9 +26,21 @@ namespace com.game
                 }
             }
             LanguageManager.Load(Settings["lang"]);
-            MapControl mapControl = Singleton<MapControl>.Instance;
+            CreateControls();
             string[] server = Settings["server"].Split(':');
             AppNet.gameNet.connect(server[0], int.Parse(server[1]));
+        }
+
+        /// <summary>Creates each module's control (BaseControl subclass); their constructors register their handlers.</summary>
+        private static void CreateControls()
+        {
+            foreach (Type type in typeof(Main).Assembly.GetTypes())
+            {
+                if (type.BaseType != null && type.BaseType.IsGenericType && type.BaseType.GetGenericTypeDefinition() == typeof(BaseControl<>))
+                {
+                    typeof(Singleton<>).MakeGenericType(type).GetProperty("Instance").GetValue(null);
+                }
+            }
         }
 
         private void Update()

@@ -5,6 +5,11 @@ namespace com.game.module.map
     /// <summary>Changes the map: the map loads on the frame after changeScene, then changeMapFunc runs once.</summary>
     public class MapMode : BaseMode<MapMode>
     {
+        /// <summary>Raised before the current map is left for another.</summary>
+        public const int UPDATE_MAP_LEAVE = 1;
+        /// <summary>Raised once the new map is in place, before changeMapFunc.</summary>
+        public const int UPDATE_MAP_ENTER = 2;
+
         private uint loadingMapId;
 
         public bool IsChangingScene { get; private set; }
@@ -27,10 +32,15 @@ namespace com.game.module.map
             {
                 return;
             }
+            if (CurMapId != 0)
+            {
+                DataUpdate(UPDATE_MAP_LEAVE);
+            }
             MapParser.Instance.Parse(loadingMapId);
             CurMapId = loadingMapId;
             AppMap.Instance.CreateMe();
             IsChangingScene = false;
+            DataUpdate(UPDATE_MAP_ENTER);
             EventDelegate.Callback func = changeMapFunc;
             changeMapFunc = null;
             if (func != null)
