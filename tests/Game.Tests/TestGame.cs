@@ -61,12 +61,16 @@ namespace Game.Tests
             }
         }
 
-        /// <summary>Reads the next frame the program sent: the command id and the payload.</summary>
-        public static (uint cmd, byte[] payload) Receive()
+        /// <summary>The payload of the next frame with this command id that the program sent (others are skipped).</summary>
+        public static byte[] Receive(uint cmd)
         {
-            byte[] body = new byte[(Server.ReadByte() << 8) | Server.ReadByte()];
-            for (int read = 0; read < body.Length;) read += Server.Read(body, read, body.Length - read);
-            return ((uint)((body[0] << 8) | body[1]), body[2..]);
+            Server.ReadTimeout = 5000;
+            while (true)
+            {
+                byte[] body = new byte[(Server.ReadByte() << 8) | Server.ReadByte()];
+                for (int read = 0; read < body.Length;) read += Server.Read(body, read, body.Length - read);
+                if (((body[0] << 8) | body[1]) == cmd) return body[2..];
+            }
         }
     }
 }

@@ -1,0 +1,23 @@
+using System.IO;
+
+namespace Proto
+{
+    /// <summary>Requests of the copy module (6).</summary>
+    public class Module_6
+    {
+        public static MemoryStream write_6_1(bool isFinished, int reason)
+        {
+            MemoryStream ms = BaseProto.NewMessage(0x0601);
+            BaseProto.WriteU8(ms, (byte)(isFinished ? 1 : 0));
+            BaseProto.WriteI32(ms, reason);
+            return ms;
+        }
+
+        public static MemoryStream write_6_2(byte wave)
+        {
+            MemoryStream ms = BaseProto.NewMessage(0x0602);
+            BaseProto.WriteU8(ms, wave);
+            return ms;
+        }
+    }
+}
