@@ -218,6 +218,8 @@ namespace XLua
         {
             object o = t.GetObject(L, 1, typeof(object));
             if (o is IList list && LuaAPI.lua_type(L, 2) == LuaTypes.LUA_TNUMBER) { t.PushAny(L, list[LuaAPI.xlua_tointeger(L, 2)]); return 1; }
+            object key = o is IDictionary ? t.GetObject(L, 2, o.GetType().GetGenericArguments().FirstOrDefault() ?? typeof(object)) : null;
+            if (key != null && ((IDictionary)o).Contains(key)) { t.PushAny(L, ((IDictionary)o)[key]); return 1; }
             return t.PushMember(L, o.GetType(), o, LuaAPI.lua_tostring(L, 2));
         });
 

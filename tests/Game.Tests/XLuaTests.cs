@@ -65,6 +65,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void GetLuaProtoDescribeListsMessageFields()
+        {
+            Assert.Equal(new object[] { "mapId", "UInt32" }, Lua("local data = X.GetLuaProtoDescribe() local f = data[0x0202].MapEnterMsg_2_2[0] return f[0], f[1]"));
+        }
+
+        [Fact]
+        public void SendMessageSendsTheWritersRequest()
+        {
+            Lua("X.SendMessage('write_6_2', 7)");
+            Assert.Equal(new byte[] { 7 }, TestGame.Receive(0x0602));
+        }
+
+        [Fact]
         public void ModelListenerHearsTheModeUntilRemoved()
         {
             Lua("function listen(mode) codes = {} handler = X.AddModelListener(mode, function(sender, code) codes[#codes + 1] = code end) end " +

@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using com.game.module.Hotfix;
+using com.game.module.map;
 using com.game.module.test;
 using UnityEngine;
 
@@ -26,14 +28,28 @@ namespace com.game
                 }
             }
             LanguageManager.Load(Settings["lang"]);
+            CreateControls();
             string[] server = Settings["server"].Split(':');
             AppNet.gameNet.connect(server[0], int.Parse(server[1]));
             MyXLua.StartXLua();
         }
 
+        /// <summary>Creates each module's control (BaseControl subclass); their constructors register their handlers.</summary>
+        private static void CreateControls()
+        {
+            foreach (Type type in typeof(Main).Assembly.GetTypes())
+            {
+                if (type.BaseType != null && type.BaseType.IsGenericType && type.BaseType.GetGenericTypeDefinition() == typeof(BaseControl<>))
+                {
+                    typeof(Singleton<>).MakeGenericType(type).GetProperty("Instance").GetValue(null);
+                }
+            }
+        }
+
         private void Update()
         {
             AppNet.gameNet.Update();
+            Singleton<MapMode>.Instance.Update();
             MyXLua.Tick();
         }
     }
