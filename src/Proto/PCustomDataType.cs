@@ -1,5 +1,5 @@
 // Record types nested in PCustomDataType, named by the xLua delegate bridge (src/XLua) and the modules; other issues add the fields their code reads.
-public class PCustomDataType
+public partial class PCustomDataType
 {
     public class PAchieve : Proto.BaseProto { }
     public class PChatPushGoods : Proto.BaseProto { }
