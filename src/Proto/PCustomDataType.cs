@@ -1,7 +1,6 @@
 // Record types nested in PCustomDataType, named by the xLua delegate bridge (src/XLua) and the modules; other issues add the fields their code reads.
 public partial class PCustomDataType
 {
-    public class PAchieve : Proto.BaseProto { }
     public class PChatPushGoods : Proto.BaseProto { }
     public class PContract : Proto.BaseProto { }
     public class PCostReturnGift : Proto.BaseProto { }
