@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using com.game.vo;
 using com.u3d.bases.display;
 using com.u3d.bases.display.character;
@@ -12,6 +13,9 @@ namespace com.game
         public static readonly AppMap Instance = new AppMap();
 
         public BaseDisplay me { get; private set; }
+
+        /// <summary>The trap displays on the map.</summary>
+        public readonly List<BaseDisplay> trapList = new List<BaseDisplay>();
 
         /// <summary>Shows the me role at the map's spawn point.</summary>
         public void CreateMe()
@@ -32,6 +36,25 @@ namespace com.game
             vo.display = display;
             vo.UpdateTitleInfo();
             return display;
+        }
+
+        /// <summary>Takes a display off the map (none: a trap not shown yet), disposing it if asked.</summary>
+        public void remove(BaseDisplay display, bool isDispose)
+        {
+            if (display == null)
+            {
+                return;
+            }
+            trapList.Remove(display);
+            if (isDispose)
+            {
+                display.Dispose();
+            }
+        }
+
+        public BaseDisplay GetTrapDisplay(ulong id)
+        {
+            return trapList.Find(d => d.GetMeVoByType<TrapVo>().Id == id);
         }
     }
 }

@@ -47,6 +47,7 @@ namespace com.game
         {
             AppNet.gameNet.Update();
             Singleton<MapMode>.Instance.Update();
+            Singleton<MapElemsMgr>.Instance.execute();
         }
     }
 }

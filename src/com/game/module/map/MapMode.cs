@@ -5,7 +5,7 @@ namespace com.game.module.map
     /// <summary>Changes the map: the map loads on the frame after changeScene, then changeMapFunc runs once.</summary>
     public class MapMode : BaseMode<MapMode>
     {
-        /// <summary>Raised before the current map is left for another.</summary>
+        /// <summary>Raised when leaving the current map for another starts.</summary>
         public const int UPDATE_MAP_LEAVE = 1;
         /// <summary>Raised once the new map is in place, before changeMapFunc.</summary>
         public const int UPDATE_MAP_ENTER = 2;
@@ -22,6 +22,10 @@ namespace com.game.module.map
         /// <summary>Starts loading mapId; the loading options are the loading screen's, which is not shown here.</summary>
         public void changeScene(uint mapId, bool isShowLoading, float minLoadingTime, float fadeTime, uint lineId, object param)
         {
+            if (CurMapId != 0)
+            {
+                DataUpdate(UPDATE_MAP_LEAVE);
+            }
             loadingMapId = mapId;
             IsChangingScene = true;
         }
@@ -31,10 +35,6 @@ namespace com.game.module.map
             if (!IsChangingScene)
             {
                 return;
-            }
-            if (CurMapId != 0)
-            {
-                DataUpdate(UPDATE_MAP_LEAVE);
             }
             MapParser.Instance.Parse(loadingMapId);
             CurMapId = loadingMapId;

@@ -12,13 +12,14 @@ namespace Assets.Scripts.com.game.utils.Tile
         public float openPtDistance;
     }
 
-    /// <summary>A map's data file: where roles appear, whether it is a guild map, its elements.</summary>
+    /// <summary>A map's data file: where roles appear, whether it is a guild or copy map, its elements.</summary>
     public class MapDataVo
     {
         public uint id;
         public float spawnX;
         public float spawnZ;
         public bool isGuild;
+        public bool isCopy;
         public MapElementVo[] elements = new MapElementVo[0];
     }
 }
