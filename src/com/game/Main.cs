@@ -50,6 +50,7 @@ namespace com.game
         {
             AppNet.gameNet.Update();
             Singleton<MapMode>.Instance.Update();
+            Singleton<MapElemsMgr>.Instance.execute();
             MyXLua.Tick();
         }
     }
