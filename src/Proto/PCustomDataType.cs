@@ -83,8 +83,6 @@ public partial class PCustomDataType
     public class PGuildRiftRank : Proto.BaseProto { }
     public class PGuildSiegeCommitRank : Proto.BaseProto { }
     public class PGuildSiegeSiegeInfo : Proto.BaseProto { }
-    public class PGuildSlayPersonalRank : Proto.BaseProto { }
-    public class PGuildSlayRank : Proto.BaseProto { }
     public class PGuildVault : Proto.BaseProto { }
     public class PGuildVaultBoss : Proto.BaseProto { }
     public class PGuildVaultRank : Proto.BaseProto { }
@@ -118,7 +116,6 @@ public partial class PCustomDataType
     public class PJobDuelVs : Proto.BaseProto { }
     public class PKeyList : Proto.BaseProto { }
     public class PKeyString : Proto.BaseProto { }
-    public class PKeyValue : Proto.BaseProto { }
     public class PKeyValue64 : Proto.BaseProto { }
     public class PKwFinalActor : Proto.BaseProto { }
     public class PKwFinalRank : Proto.BaseProto { }

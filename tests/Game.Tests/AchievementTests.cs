@@ -10,6 +10,7 @@ using com.game.vo;
 using Proto;
 using UnityEngine;
 using Xunit;
+using static Game.Tests.TestGame;
 
 namespace Game.Tests
 {
@@ -23,26 +24,6 @@ namespace Game.Tests
         private static AchievementMode Mode
         {
             get { return Singleton<AchievementMode>.Instance; }
-        }
-
-        /// <summary>Values as the server script writes them: u8:, u16:, u32:, u64:, i32:, str: tokens.</summary>
-        private static byte[] Payload(string values)
-        {
-            MemoryStream ms = new MemoryStream();
-            foreach (string token in values.Split(' ', StringSplitOptions.RemoveEmptyEntries))
-            {
-                string value = token.Substring(token.IndexOf(':') + 1);
-                switch (token.Substring(0, token.IndexOf(':')))
-                {
-                    case "u8": BaseProto.WriteU8(ms, byte.Parse(value)); break;
-                    case "u16": BaseProto.WriteU16(ms, ushort.Parse(value)); break;
-                    case "u32": BaseProto.WriteU32(ms, uint.Parse(value)); break;
-                    case "u64": BaseProto.WriteU64(ms, ulong.Parse(value)); break;
-                    case "i32": BaseProto.WriteI32(ms, int.Parse(value)); break;
-                    default: BaseProto.WriteString(ms, value); break;
-                }
-            }
-            return ms.ToArray();
         }
 
         /// <summary>The me role (id 1005) at this level and title level, then the achievement info.</summary>

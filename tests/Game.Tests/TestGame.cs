@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using com.game;
+using Proto;
 using UnityEngine;
 using Xunit;
 
@@ -71,6 +72,26 @@ namespace Game.Tests
                 for (int read = 0; read < body.Length;) read += Server.Read(body, read, body.Length - read);
                 if (((body[0] << 8) | body[1]) == cmd) return body[2..];
             }
+        }
+
+        /// <summary>Values as the server script writes them: u8:, u16:, u32:, u64:, i32:, str: tokens.</summary>
+        public static byte[] Payload(string values)
+        {
+            MemoryStream ms = new MemoryStream();
+            foreach (string token in values.Split(' ', StringSplitOptions.RemoveEmptyEntries))
+            {
+                string value = token.Substring(token.IndexOf(':') + 1);
+                switch (token.Substring(0, token.IndexOf(':')))
+                {
+                    case "u8": BaseProto.WriteU8(ms, byte.Parse(value)); break;
+                    case "u16": BaseProto.WriteU16(ms, ushort.Parse(value)); break;
+                    case "u32": BaseProto.WriteU32(ms, uint.Parse(value)); break;
+                    case "u64": BaseProto.WriteU64(ms, ulong.Parse(value)); break;
+                    case "i32": BaseProto.WriteI32(ms, int.Parse(value)); break;
+                    default: BaseProto.WriteString(ms, value); break;
+                }
+            }
+            return ms.ToArray();
         }
     }
 }

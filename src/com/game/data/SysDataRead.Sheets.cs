@@ -58,7 +58,7 @@ namespace com.game.data
             }
             if (type.IsArray)
             {
-                return typeof(JsonMapper).GetMethod("ToObject", new[] { typeof(string) }).MakeGenericMethod(type).Invoke(null, new object[] { text });
+                return typeof(JsonMapper).GetMethod("ToObject", 1, new[] { typeof(string) }).MakeGenericMethod(type).Invoke(null, new object[] { text });
             }
             return text.Length == 0 ? Activator.CreateInstance(type) : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
         }

@@ -1,15 +1,8 @@
 using com.game.module.Experience;
-using com.game.module.GlobalHead;
 using com.game.module.Guild;
-using com.game.module.Rank;
-using com.game.module.SystemData;
 using com.game.module.test;
 using com.game.vo;
-using Com.Game.Module.Guild;
 using Com.Game.Module.Manager;
-using Com.Game.Module.RedPoint;
-using Com.Game.Module.WelFare;
-using Google.ProtocolBuffers.Collections;
 using Proto;
 using System.Collections.Generic;
 using UnityEngine;
