@@ -1,0 +1,27 @@
+using System.IO;
+
+namespace Proto
+{
+    /// <summary>Requests of the quiz module (46).</summary>
+    public class Module_46
+    {
+        public static MemoryStream write_46_2(byte answer)
+        {
+            MemoryStream ms = BaseProto.NewMessage(0x2E02);
+            BaseProto.WriteU8(ms, answer);
+            return ms;
+        }
+
+        public static MemoryStream write_46_4()
+        {
+            return BaseProto.NewMessage(0x2E04);
+        }
+
+        public static MemoryStream write_46_5(byte state)
+        {
+            MemoryStream ms = BaseProto.NewMessage(0x2E05);
+            BaseProto.WriteU8(ms, state);
+            return ms;
+        }
+    }
+}
