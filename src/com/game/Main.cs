@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using com.game.module.Hotfix;
 using com.game.module.map;
 using com.game.module.test;
 using UnityEngine;
@@ -9,7 +10,8 @@ namespace com.game
 {
     /// <summary>
     /// The start: reads the settings (StreamingAssets/config, key=value lines), loads the language,
-    /// creates the controls, connects to the server; each frame it dispatches received frames.
+    /// creates the controls, connects to the server, starts xLua; each frame it dispatches received
+    /// frames and ticks xLua.
     /// </summary>
     public class Main : MonoBehaviour
     {
@@ -29,6 +31,7 @@ namespace com.game
             CreateControls();
             string[] server = Settings["server"].Split(':');
             AppNet.gameNet.connect(server[0], int.Parse(server[1]));
+            MyXLua.StartXLua();
         }
 
         /// <summary>Creates each module's control (BaseControl subclass); their constructors register their handlers.</summary>
@@ -47,6 +50,7 @@ namespace com.game
         {
             AppNet.gameNet.Update();
             Singleton<MapMode>.Instance.Update();
+            MyXLua.Tick();
         }
     }
 }
