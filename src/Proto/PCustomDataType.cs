@@ -203,7 +203,6 @@ public partial class PCustomDataType
     public class PPvpDuelRank : Proto.BaseProto { }
     public class PPvpLdLog : Proto.BaseProto { }
     public class PPvpLdUpdate : Proto.BaseProto { }
-    public class PQuizRank : Proto.BaseProto { }
     public class PRandEvil : Proto.BaseProto { }
     public class PRank : Proto.BaseProto { }
     public class PRankActivity : Proto.BaseProto { }
