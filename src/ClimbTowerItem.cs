@@ -8,12 +8,10 @@ using com.game.module.map;
 using com.game.module.test;
 using com.game.vo;
 using com.u3d.bases.controller;
-using com.u3d.bases.curveEditorTools;
 using com.u3d.bases.display;
 using com.u3d.bases.display.character;
 using com.u3d.bases.loader;
 using Com.Game.Module.ClimbTower;
-using Com.Game.Module.Role;
 using UnityEngine;
 
 [XLua.Hotfix(XLua.HotfixFlag.Stateless)]

@@ -1,7 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Assets.Scripts.com.game.utils.Tile;
 using com.game.data;
+using LitJson;
+using UnityEngine;
 
 namespace com.game.manager
 {
@@ -36,6 +41,34 @@ namespace com.game.manager
             GetDataListByType<T>();
             object row;
             return byId[typeof(T)].TryGetValue(id, out row) ? (T)row : null;
+        }
+
+        public SysMapVo GetMapVo(uint id)
+        {
+            return GetDataById<SysMapVo>(id);
+        }
+
+        /// <summary>The monsters of the map (its data file's list), each once when unique.</summary>
+        public uint[] GetMapMonList(uint mapId, bool unique)
+        {
+            uint[] monsters = JsonMapper.ToObject<MapDataVo>(File.ReadAllText(Path.Combine(Application.streamingAssetsPath, "Map", mapId + ".json"))).monsters;
+            return unique ? monsters.Distinct().ToArray() : monsters;
+        }
+
+        public SysMonsterVo getSysMonsterVo(uint id)
+        {
+            return GetDataById<SysMonsterVo>(id);
+        }
+
+        /// <summary>The tower's floors, bottom first.</summary>
+        public List<SysThroughVo> GetTowerList()
+        {
+            return GetDataListByType<SysThroughVo>();
+        }
+
+        public SysThroughVo GetTower(uint id)
+        {
+            return GetDataById<SysThroughVo>(id);
         }
     }
 }

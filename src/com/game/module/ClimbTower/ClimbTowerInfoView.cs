@@ -7,7 +7,6 @@ using com.game.module.map;
 using com.game.module.StateLevel;
 using com.game.module.test;
 using Com.Game.Module.Trump;
-using Com.Game.Module.View;
 using UnityEngine;
 
 namespace Com.Game.Module.ClimbTower

@@ -12,7 +12,7 @@ namespace Assets.Scripts.com.game.utils.Tile
         public float openPtDistance;
     }
 
-    /// <summary>A map's data file: where roles appear, whether it is a guild map, its elements.</summary>
+    /// <summary>A map's data file: where roles appear, whether it is a guild map, its elements, its monsters.</summary>
     public class MapDataVo
     {
         public uint id;
@@ -20,5 +20,6 @@ namespace Assets.Scripts.com.game.utils.Tile
         public float spawnZ;
         public bool isGuild;
         public MapElementVo[] elements = new MapElementVo[0];
+        public uint[] monsters = new uint[0];
     }
 }
