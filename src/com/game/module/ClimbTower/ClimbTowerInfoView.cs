@@ -92,6 +92,7 @@ namespace Com.Game.Module.ClimbTower
                 }
                 return 0;
             });
+            monsterContainerList.ForEach(c => c.SetActive(false));
             foreach (SysMonsterVo vo in monsterList)
             {
                  monsterContainerList[index].setMonster((uint)vo.id, ViewLayer.TopUILabyer, false, true);
