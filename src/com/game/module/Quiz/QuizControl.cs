@@ -13,7 +13,7 @@ namespace com.game.module.Quiz
     public class QuizControl : BaseControl<QuizControl>
     {
         /// <summary>The map of the quiz fight.</summary>
-        public const uint QuizMapId = 30001;
+        public const uint QuizMapId = 40001;
 
         protected override void NetListener()
         {
