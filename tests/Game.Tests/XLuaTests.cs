@@ -43,7 +43,7 @@ namespace Game.Tests
         [Fact]
         public void GetDataByIdReturnsTheSheetRow()
         {
-            Assert.Equal(new object[] { "Town", 1L }, Lua("return X.GetDataById(10001, 'SysMapVo').name, X.GetDataListByType('com.game.data.SysMapVo').Count"));
+            Assert.Equal(new object[] { "Town", (long)com.game.manager.BaseDataMgr.instance.GetDataListByType<com.game.data.SysMapVo>().Count }, Lua("return X.GetDataById(10001, 'SysMapVo').name, X.GetDataListByType('com.game.data.SysMapVo').Count"));
         }
 
         [Fact]

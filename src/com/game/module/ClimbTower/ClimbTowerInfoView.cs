@@ -7,7 +7,6 @@ using com.game.module.map;
 using com.game.module.StateLevel;
 using com.game.module.test;
 using Com.Game.Module.Trump;
-using Com.Game.Module.View;
 using UnityEngine;
 
 namespace Com.Game.Module.ClimbTower
@@ -93,6 +92,7 @@ namespace Com.Game.Module.ClimbTower
                 }
                 return 0;
             });
+            monsterContainerList.ForEach(c => c.SetActive(false));
             foreach (SysMonsterVo vo in monsterList)
             {
                  monsterContainerList[index].setMonster((uint)vo.id, ViewLayer.TopUILabyer, false, true);

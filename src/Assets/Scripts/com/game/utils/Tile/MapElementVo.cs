@@ -12,7 +12,7 @@ namespace Assets.Scripts.com.game.utils.Tile
         public float openPtDistance;
     }
 
-    /// <summary>A map's data file: where roles appear, whether it is a guild or copy map, its elements.</summary>
+    /// <summary>A map's data file: where roles appear, whether it is a guild or copy map, its elements, its monsters.</summary>
     public class MapDataVo
     {
         public uint id;
@@ -21,5 +21,6 @@ namespace Assets.Scripts.com.game.utils.Tile
         public bool isGuild;
         public bool isCopy;
         public MapElementVo[] elements = new MapElementVo[0];
+        public uint[] monsters = new uint[0];
     }
 }
