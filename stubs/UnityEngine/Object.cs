@@ -8,8 +8,19 @@ namespace UnityEngine
 {
     public class Object
     {
-        public string name { get; set; }
+        private string _name;
         internal bool destroyed;
+
+        /// <summary>A component's name is its gameObject's.</summary>
+        public string name
+        {
+            get { return this is Component c && !(c.gameObject is null) ? c.gameObject.name : _name; }
+            set
+            {
+                if (this is Component c && !(c.gameObject is null)) c.gameObject.name = value;
+                else _name = value;
+            }
+        }
 
         public static void Destroy(Object obj)
         {
