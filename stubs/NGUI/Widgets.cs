@@ -19,7 +19,11 @@ public class Button : UIWidgetContainer
     /// <summary>The first label below the button.</summary>
     public UILabel label
     {
-        get { return gameObject.GetComponentsInChildren<UILabel>(true).Length > 0 ? gameObject.GetComponentsInChildren<UILabel>(true)[0] : null; }
+        get
+        {
+            UILabel[] labels = gameObject.GetComponentsInChildren<UILabel>(true);
+            return labels.Length > 0 ? labels[0] : null;
+        }
     }
 
     /// <summary>The button's own sprite, else the first sprite below it.</summary>

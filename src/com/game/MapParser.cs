@@ -33,8 +33,14 @@ namespace com.game
 
         public void Parse(uint mapId)
         {
+            mapDataVo = Read(mapId);
+        }
+
+        /// <summary>The data file of a map, read without making it the current map.</summary>
+        public static MapDataVo Read(uint mapId)
+        {
             string json = File.ReadAllText(Path.Combine(Application.streamingAssetsPath, "Map", mapId + ".json"));
-            mapDataVo = JsonMapper.ToObject<MapDataVo>(json);
+            return JsonMapper.ToObject<MapDataVo>(json);
         }
 
         /// <summary>The barrier before this wave's monsters: the map's wave-th barrier (wave 0 has none).</summary>

@@ -1,12 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using Assets.Scripts.com.game.utils.Tile;
 using com.game.data;
-using LitJson;
-using UnityEngine;
 
 namespace com.game.manager
 {
@@ -51,7 +47,7 @@ namespace com.game.manager
         /// <summary>The monsters of the map (its data file's list), each once when unique.</summary>
         public uint[] GetMapMonList(uint mapId, bool unique)
         {
-            uint[] monsters = JsonMapper.ToObject<MapDataVo>(File.ReadAllText(Path.Combine(Application.streamingAssetsPath, "Map", mapId + ".json"))).monsters;
+            uint[] monsters = MapParser.Read(mapId).monsters;
             return unique ? monsters.Distinct().ToArray() : monsters;
         }
 
