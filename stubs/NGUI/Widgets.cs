@@ -3,6 +3,7 @@
 // widgets keep their state so the game's views can set and read it. A click is the host's part:
 // whoever plays the user calls the container's onClick(gameObject).
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public class UIWidgetContainer : MonoBehaviour
@@ -77,14 +78,12 @@ public class UITable : UIWidgetContainer
 {
     public float cellHeight = 50f;
 
-    /// <summary>Lays the active children out top to bottom in child order.</summary>
+    /// <summary>Lays the active children out top to bottom in name order, ties in child order.</summary>
     public void Reposition()
     {
         int row = 0;
-        for (int i = 0; i < transform.childCount; i++)
+        foreach (Transform child in transform.Children.Where(c => c.gameObject.activeSelf).OrderBy(c => c.name, System.StringComparer.Ordinal))
         {
-            Transform child = transform.GetChild(i);
-            if (!child.gameObject.activeSelf) continue;
             child.localPosition = new Vector3(0, -row * cellHeight, 0);
             row++;
         }

@@ -59,6 +59,17 @@ namespace Game.Tests
             return rows;
         }
 
+        /// <summary>The "more" row is shown and lies below every shown row.</summary>
+        private static void AssertMoreBelowEveryRow(UITable table, UIWidgetContainer more)
+        {
+            Assert.True(more.gameObject.activeSelf);
+            for (int i = 0; i < table.transform.childCount; i++)
+            {
+                Transform row = table.transform.GetChild(i);
+                if (row.gameObject.activeSelf && row != more.transform) Assert.True(more.transform.localPosition.y < row.localPosition.y, row.name);
+            }
+        }
+
         [Fact]
         public void StateShowsTheActivityButtonOnlyForAGuildMember()
         {
@@ -117,7 +128,7 @@ namespace Game.Tests
             UITable table = rank.FindInChild<UITable>("tb");
             UIWidgetContainer more = rank.FindInChild<UIWidgetContainer>("tb/z");
 
-            SendAndWait(0x6209, RankPage(1, 2, 1, 3), GuildSlayMode.UPDATE_RANK);
+            SendAndWait(0x6209, RankPage(1, 3, 1, 3), GuildSlayMode.UPDATE_RANK);
             Assert.Equal(new[] { "G1", "G2", "G3" }, ShownRows(table, "name"));
             Assert.False(rank.FindChild("none").activeSelf);
             Transform third = table.transform.Find("00002");
@@ -129,12 +140,13 @@ namespace Game.Tests
 
             more.onClick(more.gameObject);
             Assert.Equal(new byte[] { 2 }, Receive(0x6209));
-            SendAndWait(0x6209, RankPage(2, 2, 4, 1), GuildSlayMode.UPDATE_RANK);
-            Assert.Equal(new[] { "G1", "G2", "G3", "G4" }, ShownRows(table, "name"));
-            Assert.False(more.gameObject.activeSelf);
+            SendAndWait(0x6209, RankPage(2, 3, 4, 2), GuildSlayMode.UPDATE_RANK);
+            Assert.Equal(new[] { "G1", "G2", "G3", "G4", "G5" }, ShownRows(table, "name"));
+            AssertMoreBelowEveryRow(table, more);
 
             SendAndWait(0x6209, RankPage(1, 1, 1, 1), GuildSlayMode.UPDATE_RANK);
             Assert.Equal(new[] { "G1" }, ShownRows(table, "name"));
+            Assert.False(more.gameObject.activeSelf);
             Assert.Single(Mode.rankList);
             view.CloseView();
             Assert.False(rank.IsOpened);
@@ -152,7 +164,7 @@ namespace Game.Tests
             personal.onClick(personal.gameObject);
             Assert.Equal(new byte[] { 1 }, Receive(0x620C));
             GuildSlayPersonalRankView window = Singleton<GuildSlayPersonalRankView>.Instance;
-            SendAndWait(0x620C, "u8:1 u8:2 u16:3 u16:1 str:Hero u8:3 u64:900 u16:2 str:Ann u8:1 u64:800 u16:3 str:Bo u8:0 u64:700", GuildSlayMode.UPDATE_PERSONALRANK);
+            SendAndWait(0x620C, "u8:1 u8:3 u16:3 u16:1 str:Hero u8:3 u64:900 u16:2 str:Ann u8:1 u64:800 u16:3 str:Bo u8:0 u64:700", GuildSlayMode.UPDATE_PERSONALRANK);
             UITable table = window.FindInChild<UITable>("container/tb");
             Assert.Equal(new[] { "Hero", "Ann", "Bo" }, ShownRows(table, "name"));
             Assert.Equal(new[] { "会长", "长老", "成员" }, ShownRows(table, "job"));
@@ -160,9 +172,9 @@ namespace Game.Tests
             UIWidgetContainer more = window.FindInChild<UIWidgetContainer>("container/tb/z");
             more.onClick(more.gameObject);
             Assert.Equal(new byte[] { 2 }, Receive(0x620C));
-            SendAndWait(0x620C, "u8:2 u8:2 u16:1 u16:4 str:Cy u8:0 u64:600", GuildSlayMode.UPDATE_PERSONALRANK);
+            SendAndWait(0x620C, "u8:2 u8:3 u16:1 u16:4 str:Cy u8:0 u64:600", GuildSlayMode.UPDATE_PERSONALRANK);
             Assert.Equal(new[] { "Hero", "Ann", "Bo", "Cy" }, ShownRows(table, "name"));
-            Assert.False(more.gameObject.activeSelf);
+            AssertMoreBelowEveryRow(table, more);
             Button close = window.FindInChild<Button>("btn_close");
             close.onClick(close.gameObject);
             Assert.False(window.IsOpened);
