@@ -36,7 +36,8 @@ namespace XLua
     {
         // Runs once per state. It makes the wrapper every C# function sits in (a C# function that
         // fails returns ErrorMark and a message, and the wrapper raises the message with error),
-        // the CS namespace tree, typeof, the metatable of C# objects and the cache of their userdata.
+        // the CS namespace tree (class(name, type) alone gives the type's class table, made on first
+        // use), typeof, the metatable of C# objects and the cache of their userdata.
         const string Bootstrap = @"
 local mark, find, sget, sset, snew, oget, oset, ocall, ogc, ostr = ...
 local function check(a, ...) if a == mark then error((...), 2) end return a, ... end
@@ -44,6 +45,7 @@ local function wrap(f) return function(...) return check(f(...)) end end
 find, sget, sset, snew = wrap(find), wrap(sget), wrap(sset), wrap(snew)
 local types, classes = setmetatable({}, {__mode = 'k'}), {}
 local function class(name, t, cls, meta, getters, setters)
+  if not cls then return classes[name] or class(name, t, {}, {}, {}, {}) end
   types[cls], classes[name] = t, cls
   meta.__index = function(_, k) local g = getters[k] if g then return g() end return sget(t, k) end
   meta.__newindex = function(_, k, v) local s = setters[k] if s then s(v) else sset(t, k, v) end end

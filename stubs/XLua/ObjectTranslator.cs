@@ -156,9 +156,19 @@ namespace XLua
                 case FieldInfo f: PushAny(L, f.GetValue(target)); break;
                 case PropertyInfo p: PushAny(L, p.GetValue(target)); break;
                 case MethodGroup g: PushAny(L, g); break;
+                case Type nested: PushClass(L, nested); break;
                 default: LuaAPI.lua_pushnil(L); break;
             }
             return 1;
+        }
+
+        // The class table of a type, as CS.<namespace>.<Type> gives it.
+        void PushClass(IntPtr L, Type type)
+        {
+            LuaAPI.lua_getref(L, classRef);
+            LuaAPI.lua_pushstring(L, type.FullName.Replace('+', '.'));
+            PushAny(L, type);
+            LuaAPI.lua_pcall(L, 2, 1, 0);
         }
 
         int SetMember(IntPtr L, Type type, object target, string name, int value)

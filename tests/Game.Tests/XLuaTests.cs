@@ -13,13 +13,6 @@ namespace Game.Tests
     /// <summary>Lua run in the program's luaenv, which the start creates.</summary>
     public class XLuaTests
     {
-        public class TestMsg : Proto.BaseProto
-        {
-            public List<uint> ids = new List<uint>();
-            public string name;
-            public List<PCustomDataType.PInt> records = new List<PCustomDataType.PInt>();
-        }
-
         public XLuaTests()
         {
             _ = TestGame.Server;
@@ -65,9 +58,23 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void GetLuaProtoDescribeListsMessageFields()
+        public void ProtoDescribeNestedRecordsAndCoroutineReturns()
         {
-            Assert.Equal(new object[] { "mapId", "UInt32" }, Lua("local data = X.GetLuaProtoDescribe() local f = data[0x0202].MapEnterMsg_2_2[0] return f[0], f[1]"));
+            Assert.Equal(new object[] { "mapId", "UInt32", "doList", "List<UInt32>", "list", "List<PGuildSlayRank>" }, Lua(@"local data = X.GetLuaProtoDescribe()
+                local f, l, r = data[0x0202].MapEnterMsg_2_2[0], data[0x2503].AchieveUpdateMsg_37_3[3], data[0x6209].GuildSlayRankMsg_98_9[2]
+                return f[0], f[1], l[0], l[1], r[0], r[1]"));
+
+            Lua("function make(name) local r = CS.PCustomDataType.PGuildSlayRank() r.name = name return r end");
+            Assert.Equal("Ann", MyXLua.luaenv.Global.Get<Func<object, PCustomDataType.PGuildSlayRank>>("make")("Ann").name);
+
+            System.IO.TextWriter stderr = Console.Error;
+            System.IO.StringWriter errors = new System.IO.StringWriter();
+            Console.SetError(errors);
+            Lua("steps = 0 X.InitCoroutine():Run(coroutine.wrap(function() coroutine.yield(1) steps = steps + 1 return 'end' end))");
+            for (int i = 0; i < 3; i++) Engine.Tick(0.1f);
+            Console.SetError(stderr);
+            Assert.Equal("", errors.ToString());
+            Assert.Equal(1L, Lua("return steps")[0]);
         }
 
         [Fact]
@@ -156,18 +163,29 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ReadForPTypeAppendsToListsAndSetsFields()
+        public void ReadForPTypeAndProtoFillAFreshMessagesFieldsAndLists()
         {
-            TestMsg msg = new TestMsg();
-            Lua(@"function readAll(msg, ms)
-                X.ReadForPType(msg, ms, 'ids', 2) X.ReadForPType(msg, ms, 'ids', 2, -1)
-                X.ReadForPType(msg, ms, nil, 0) X.ReadForPType(msg, ms, 'name', 5)
-                X.ReadForProto(msg, ms, 'records', 'PInt') end");
-            byte[] wire = { 0, 0, 0, 5, 0, 0, 0, 6, 9, 0, 2, 65, 66 };
-            MyXLua.luaenv.Global.Get<Action<object, object>>("readAll")(msg, new System.IO.MemoryStream(wire));
-            Assert.Equal(new uint[] { 5, 6 }, msg.ids);
-            Assert.Equal("AB", msg.name);
-            Assert.Single(msg.records);
+            Lua(@"function readAll(ms)
+                update = CS.Proto.AchieveUpdateMsg_37_3()
+                X.ReadForPType(update, ms, 'type', 0) X.ReadForPType(update, ms, nil, 0)
+                X.ReadForPType(update, ms, 'doList', 2) X.ReadForPType(update, ms, 'doList', 2, -1)
+                rank = CS.Proto.GuildSlayRankMsg_98_9()
+                X.ReadForProto(rank, ms, 'list', 'PGuildSlayRank') end");
+            byte[] wire = { 3, 9, 0, 0, 0, 5, 0, 0, 0, 6, 0, 1, 0, 2, 65, 66, 0, 2, 0, 0, 0, 0, 0, 0, 0, 7, 1 };
+            MyXLua.luaenv.Global.Get<Action<object>>("readAll")(new System.IO.MemoryStream(wire));
+            object[] r = Lua("return update, rank");
+            Proto.AchieveUpdateMsg_37_3 update = (Proto.AchieveUpdateMsg_37_3)r[0];
+            Assert.Equal(3, update.type);
+            Assert.Equal(new uint[] { 5, 6 }, update.doList);
+            Assert.Equal("AB", Assert.Single(((Proto.GuildSlayRankMsg_98_9)r[1]).list).name);
+        }
+
+        [Fact]
+        public void CommandHandsALuaNumberOnAsTheMethodsParameterType()
+        {
+            Lua("function claim(control) X.Command(control, 101, 'GetReward') end");
+            MyXLua.luaenv.Global.Get<Action<object>>("claim")(Singleton<com.game.module.Achievement.AchievementControl>.Instance);
+            Assert.Equal(new byte[] { 0, 0x65 }, TestGame.Receive(0x2502));
         }
 
         [Fact]

@@ -127,6 +127,7 @@ namespace com.game.module.Hotfix
         {
             if (memberName == null) return;
             FieldInfo field = target.GetType().GetField(memberName);
+            if (typeof(IList).IsAssignableFrom(field.FieldType) && field.GetValue(target) == null) field.SetValue(target, Activator.CreateInstance(field.FieldType));
             if (field.GetValue(target) is IList list)
                 list.Add(ChangeType(value, field.FieldType.GetGenericArguments()[0]));
             else
@@ -139,9 +140,12 @@ namespace com.game.module.Hotfix
         static Type FindType(string name) =>
             typeof(MyXLua).Assembly.GetTypes().First(t => t.FullName == name || t.Name == name);
 
-        // Calls the method named message on varOne, with varTwo as its argument unless it is null.
-        public static object Command(object varOne, object varTwo, string message) =>
-            varOne.GetType().GetMethod(message).Invoke(varOne, varTwo == null ? new object[0] : new[] { varTwo });
+        // Calls the method named message on varOne, with varTwo (as its parameter's type) as its argument unless it is null.
+        public static object Command(object varOne, object varTwo, string message)
+        {
+            MethodInfo method = varOne.GetType().GetMethod(message);
+            return method.Invoke(varOne, varTwo == null ? new object[0] : new[] { ChangeType(varTwo, method.GetParameters()[0].ParameterType) });
+        }
 
         public static object GetDataListByType(string cSharpClassFullName) =>
             typeof(BaseDataMgr).GetMethod("GetDataListByType").MakeGenericMethod(FindType(cSharpClassFullName)).Invoke(BaseDataMgr.instance, null);
@@ -158,7 +162,7 @@ namespace com.game.module.Hotfix
             (IDictionary)Activator.CreateInstance(typeof(Dictionary<,>).MakeGenericType(dictionaryKeyType, dictionaryValueType));
 
         // dataTable: command id -> message class -> its fields as [name, type]; tipsTable: record
-        // type -> its field names. Both in declaration order.
+        // type -> its field names. Both in declaration order. A list field's type is List<element>.
         public static void GetLuaProtoDescribe(out Dictionary<int, Dictionary<string, List<List<string>>>> dataTable, out Dictionary<string, List<string>> tipsTable)
         {
             dataTable = new Dictionary<int, Dictionary<string, List<List<string>>>>();
@@ -172,7 +176,7 @@ namespace com.game.module.Hotfix
                 {
                     int cmd = module * 256 + sub;
                     if (!dataTable.ContainsKey(cmd)) dataTable[cmd] = new Dictionary<string, List<List<string>>>();
-                    dataTable[cmd][type.Name] = type.GetFields().Select(f => new List<string> { f.Name, f.FieldType.Name }).ToList();
+                    dataTable[cmd][type.Name] = type.GetFields().Select(f => new List<string> { f.Name, f.FieldType.IsGenericType ? "List<" + f.FieldType.GetGenericArguments()[0].Name + ">" : f.FieldType.Name }).ToList();
                 }
             }
         }
@@ -227,8 +231,15 @@ namespace com.game.module.Hotfix
 
             IEnumerator Steps(Func<object> resume)
             {
-                for (object yielded = resume(); yielded != null; yielded = resume())
+                for (object yielded = resume(); yielded != null; yielded = Resume(resume))
                     yield return yielded;
+            }
+
+            // What f returns at its end is taken for one more step; resuming it then finds it dead, which ends it.
+            static object Resume(Func<object> resume)
+            {
+                try { return resume(); }
+                catch (LuaException e) when (e.Message.Contains("cannot resume dead coroutine")) { return null; }
             }
         }
     }
