@@ -56,7 +56,7 @@ local function namespace(path)
   return setmetatable({}, {__index = function(ns, k)
     local p = path and path .. '.' .. k or k
     local t = not classes[p] and find(p)
-    local v = classes[p] or t and class(p, t, {}, {}, {}, {}) or namespace(p)
+    local v = classes[p] or t and class(p, t) or namespace(p)
     rawset(ns, k, v)
     return v
   end})
