@@ -72,8 +72,9 @@ public class ClimbTowerItem : MonoBehaviour
         }
         if(Singleton<ClimbTowerMode>.Instance.MapId <= vo.id)
         {
-            if (display == null)
+            if (display == null || display.GetMeVoByType<MonsterVo>().monsterId != System.Convert.ToUInt32(vo.show))
             {
+                Destroy();
                 AddMonster(System.Convert.ToUInt32(vo.show));
             }
             else
@@ -131,6 +132,7 @@ public class ClimbTowerItem : MonoBehaviour
         if (IsBaoXiang)
             return;
         IsBaoXiang = true;
+        Destroy();
         AddMonster(980003);
     }
 

@@ -258,5 +258,25 @@ namespace Game.Tests
             Assert.False(result.IsOpened);
             Assert.Null(result.gameObject);
         }
+
+        [Fact]
+        public void PlainRewardShowsNoEarlierGradeAndALaterBattleResultCallsNoEarlierCallback()
+        {
+            GuildSlayGetRewardView result = Singleton<GuildSlayGetRewardView>.Instance;
+            int closed = 0;
+            Send(0x6208, Payload("u32:12345 u8:2 u16:1 u32:20001 u32:1"));
+            TickUntil(() => result.IsOpened);
+            result.CloseView();
+            result.OpenView(20001, 3, () => closed++);
+            TickUntil(() => result.IsOpened);
+            Assert.Equal("", result.FindInChild<UISprite>("lv").spriteName);
+            Assert.Equal("0", result.FindInChild<UILabel>("damage").text);
+            result.CloseView();
+            Send(0x6208, Payload("u32:777 u8:0 u16:1 u32:20001 u32:1"));
+            TickUntil(() => result.IsOpened);
+            Assert.Equal("", result.FindInChild<UISprite>("lv").spriteName);
+            result.CloseView();
+            Assert.Equal(1, closed);
+        }
     }
 }

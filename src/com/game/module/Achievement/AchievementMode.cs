@@ -116,7 +116,7 @@ namespace com.game.module.Achievement
                     {
                         this.canOpenMessageView = false;
                         this.messageList[0].OpenView();
-                        vp_Timer.In(1f, () => this.canOpenMessageView = true, null);
+                        vp_Timer.In(1.5f, () => this.canOpenMessageView = true, null);
                     }
                 }
             }

@@ -76,7 +76,6 @@ namespace Com.Game.Module.ClimbTower
                 if (vo.show == BOX_MONSTER_ID)
                 {
                     item.ThroughVo = vo;
-                    item.Destroy();
                     item.IsBaoXiang = false;
                     item.SetBaoXiang(mode.IsBoxOpen);
                 }

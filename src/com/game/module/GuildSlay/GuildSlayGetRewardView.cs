@@ -84,7 +84,7 @@ namespace com.game.module.GuildSlay
             item.setItemCount(num);
 
             labDamage.text = damage.ToString();
-            spStar.spriteName = lvst[star - 1];
+            spStar.spriteName = star > 0 ? lvst[star - 1] : "";
 
             if (item.IsEquip)
             {
@@ -111,6 +111,8 @@ namespace com.game.module.GuildSlay
             this.goodsId = goodsId;
             this.num = num;
             this.closeCallBack = closeCallBack;
+            this.damage = 0;
+            this.star = 0;
             OpenView();
         }
 
@@ -122,6 +124,7 @@ namespace com.game.module.GuildSlay
                 this.num = msg.reward[0].val;
                 this.damage = msg.damage;
                 this.star = msg.star;
+                this.closeCallBack = null;
                 OpenView();
             }
         }
