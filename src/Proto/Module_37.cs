@@ -1,3 +1,4 @@
+using com.game.cmd;
 using System.Collections.Generic;
 using System.IO;
 
@@ -8,19 +9,19 @@ namespace Proto
     {
         public static MemoryStream write_37_1()
         {
-            return BaseProto.NewMessage(0x2501);
+            return BaseProto.NewMessage(CMD.CMD_37_1);
         }
 
         public static MemoryStream write_37_2(ushort id)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x2502);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_37_2);
             BaseProto.WriteU16(ms, id);
             return ms;
         }
 
         public static MemoryStream write_37_4(List<ushort> list)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x2504);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_37_4);
             BaseProto.WriteU16(ms, (ushort)list.Count);
             foreach (ushort id in list)
             {
@@ -31,7 +32,7 @@ namespace Proto
 
         public static MemoryStream write_37_11()
         {
-            return BaseProto.NewMessage(0x250b);
+            return BaseProto.NewMessage(CMD.CMD_37_11);
         }
     }
 }

@@ -1,3 +1,4 @@
+using com.game.cmd;
 using System.IO;
 
 namespace Proto
@@ -7,19 +8,19 @@ namespace Proto
     {
         public static MemoryStream write_46_2(byte answer)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x2E02);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_46_2);
             BaseProto.WriteU8(ms, answer);
             return ms;
         }
 
         public static MemoryStream write_46_4()
         {
-            return BaseProto.NewMessage(0x2E04);
+            return BaseProto.NewMessage(CMD.CMD_46_4);
         }
 
         public static MemoryStream write_46_5(byte state)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x2E05);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_46_5);
             BaseProto.WriteU8(ms, state);
             return ms;
         }

@@ -1,3 +1,4 @@
+using com.game.cmd;
 using System.IO;
 
 namespace Proto
@@ -7,7 +8,7 @@ namespace Proto
     {
         public static MemoryStream write_6_1(bool isFinished, int reason)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x0601);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_6_1);
             BaseProto.WriteU8(ms, (byte)(isFinished ? 1 : 0));
             BaseProto.WriteI32(ms, reason);
             return ms;
@@ -15,7 +16,7 @@ namespace Proto
 
         public static MemoryStream write_6_2(byte wave)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x0602);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_6_2);
             BaseProto.WriteU8(ms, wave);
             return ms;
         }

@@ -1,3 +1,4 @@
+using com.game.cmd;
 using System.IO;
 
 namespace Proto
@@ -8,7 +9,7 @@ namespace Proto
         /// <summary>A page of the guild ranking.</summary>
         public static MemoryStream write_98_9(byte page)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x6209);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_98_9);
             BaseProto.WriteU8(ms, page);
             return ms;
         }
@@ -16,7 +17,7 @@ namespace Proto
         /// <summary>A page of the personal ranking.</summary>
         public static MemoryStream write_98_12(byte page)
         {
-            MemoryStream ms = BaseProto.NewMessage(0x620C);
+            MemoryStream ms = BaseProto.NewMessage(CMD.CMD_98_12);
             BaseProto.WriteU8(ms, page);
             return ms;
         }

@@ -1,3 +1,4 @@
+using com.game.cmd;
 using System.Collections.Generic;
 using System.IO;
 using com.game.Public.Message;
@@ -19,15 +20,13 @@ namespace com.game.module.Achievement
 
         protected override void NetListener()
         {
-            // Ids are 37 × 256 plus the sub-command, e.g. 9472 + 1 = 9473 for Fun_37_1 and 9472 +
-            // 10 = 9482 for Fun_37_10.
-            AppNet.main.addCMD(9473u, Fun_37_1);
-            AppNet.main.addCMD(9474u, Fun_37_2);
-            AppNet.main.addCMD(9475u, Fun_37_3);
-            AppNet.main.addCMD(9476u, Fun_37_4);
-            AppNet.main.addCMD(9482u, Fun_37_10);
-            AppNet.main.addCMD(9483u, Fun_37_11);
-            AppNet.main.addCMD(9484u, Fun_37_12);
+            AppNet.main.addCMD(CMD.CMD_37_1, Fun_37_1);
+            AppNet.main.addCMD(CMD.CMD_37_2, Fun_37_2);
+            AppNet.main.addCMD(CMD.CMD_37_3, Fun_37_3);
+            AppNet.main.addCMD(CMD.CMD_37_4, Fun_37_4);
+            AppNet.main.addCMD(CMD.CMD_37_10, Fun_37_10);
+            AppNet.main.addCMD(CMD.CMD_37_11, Fun_37_11);
+            AppNet.main.addCMD(CMD.CMD_37_12, Fun_37_12);
         }
 
         private void Fun_37_4(INetData data)

@@ -1,3 +1,4 @@
+using com.game.cmd;
 using com.game;
 using com.game.module.test;
 using Com.Game.Module.Waiting;
@@ -11,8 +12,8 @@ namespace Com.Game.Module.ClimbTower
     {
         protected override void NetListener()
         {
-            AppNet.main.addCMD(0x0814, Fun_8_20);
-            AppNet.main.addCMD(0x0817, Fun_8_23);
+            AppNet.main.addCMD(CMD.CMD_8_20, Fun_8_20);
+            AppNet.main.addCMD(CMD.CMD_8_23, Fun_8_23);
         }
 
         private void Fun_8_20(INetData data)

@@ -1,3 +1,4 @@
+using com.game.cmd;
 using System.IO;
 using com.game.module.map;
 using com.game.module.test;
@@ -17,11 +18,11 @@ namespace com.game.module.Quiz
 
         protected override void NetListener()
         {
-            AppNet.main.addCMD(0x2E01, Fun_46_1);
-            AppNet.main.addCMD(0x2E02, Fun_46_2);
-            AppNet.main.addCMD(0x2E03, Fun_46_3);
-            AppNet.main.addCMD(0x2E04, Fun_46_4);
-            AppNet.main.addCMD(0x2E05, Fun_46_5);
+            AppNet.main.addCMD(CMD.CMD_46_1, Fun_46_1);
+            AppNet.main.addCMD(CMD.CMD_46_2, Fun_46_2);
+            AppNet.main.addCMD(CMD.CMD_46_3, Fun_46_3);
+            AppNet.main.addCMD(CMD.CMD_46_4, Fun_46_4);
+            AppNet.main.addCMD(CMD.CMD_46_5, Fun_46_5);
             AppNet.main.addCMD(0x2E06, Fun_46_6);
             Singleton<MapMode>.Instance.dataUpdated += MapUpdated;
         }
