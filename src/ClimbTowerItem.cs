@@ -133,7 +133,7 @@ public class ClimbTowerItem : MonoBehaviour
             return;
         IsBaoXiang = true;
         Destroy();
-        AddMonster(980003);
+        AddMonster(ClimbTowerView.BOX_MONSTER_ID);
     }
 
     public void SetRoleMode()

@@ -64,7 +64,7 @@ namespace com.game.module.Achievement
                 achieve.doneList.Add(id);
                 this.CheckViewTips();
             }
-            base.DataUpdate<byte>(1);
+            base.DataUpdate(UPDATE_ACHIEVE);
         }
 
         public void OnGetRewardAll(List<ushort> list)
@@ -80,7 +80,7 @@ namespace com.game.module.Achievement
                     this.CheckViewTips();
                 }
             }
-            base.DataUpdate<byte>(1);
+            base.DataUpdate(UPDATE_ACHIEVE);
         }
 
         public void OpenMessageView(AchieveUpdateMsg_37_3 msg)
@@ -153,7 +153,7 @@ namespace com.game.module.Achievement
             MeVo.instance.AchieveLvl = lvl;
             MeVo.instance.UpdateTitleInfo();
             this.CheckTitleTips();
-            base.DataUpdate<byte>(3);
+            base.DataUpdate(UPDATE_LVL);
         }
 
         public void UpdateMessageAchieve(AchieveAchieveMsg_37_1 msg)
@@ -171,14 +171,14 @@ namespace com.game.module.Achievement
         public void UpdatePoint()
         {
             this.CheckTitleTips();
-            base.DataUpdate<byte>(2);
+            base.DataUpdate(UPDATE_POINT);
         }
 
         public void UpdatePoint(uint point)
         {
             this.MyPoint = point;
             this.CheckTitleTips();
-            base.DataUpdate<byte>(2);
+            base.DataUpdate(UPDATE_POINT);
         }
     }
 }

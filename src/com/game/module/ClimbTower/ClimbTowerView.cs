@@ -14,7 +14,7 @@ namespace Com.Game.Module.ClimbTower
     public class ClimbTowerView : BaseView<ClimbTowerView>
     {
         /// <summary>The monster a box floor shows.</summary>
-        private const uint BOX_MONSTER_ID = 980003;
+        public const uint BOX_MONSTER_ID = 980003;
 
         private readonly List<ClimbTowerItem> items = new List<ClimbTowerItem>();
 

@@ -76,7 +76,7 @@ namespace com.game.module.GuildSlay
 
         void dataUpdatedWithParam(object sender, int code, object param)
         {
-            if (code == 9)
+            if (code == GuildSlayMode.UPDATE_PERSONALRANK)
             {
                 UpdateRank();
             }

@@ -64,7 +64,7 @@ namespace com.game.module.GuildSlay
 
         void dataUpdatedWithParam(object sender, int code, object param)
         {
-            if (code == 7)
+            if (code == GuildSlayMode.UPDATE_RANK)
             {
                 UpdateRank();
             }

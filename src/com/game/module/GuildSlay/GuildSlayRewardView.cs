@@ -56,7 +56,7 @@ namespace com.game.module.GuildSlay
 
         void DataUpdatedWithParam(object sender, int code, object param)
         {
-            if (code == 4)
+            if (code == GuildSlayMode.UPDATE_MYRANK)
             {
                 var info = (Proto.GuildSlayMyRankInfoMsg_98_3)param;
                 UpdateRank(info.badge);
