@@ -72,10 +72,10 @@ public class ClimbTowerItem : MonoBehaviour
         }
         if(Singleton<ClimbTowerMode>.Instance.MapId <= vo.id)
         {
-            if (display == null || display.GetMeVoByType<MonsterVo>().monsterId != System.Convert.ToUInt32(vo.show))
+            if (display == null || display.GetMeVoByType<MonsterVo>().monsterId != vo.show)
             {
                 Destroy();
-                AddMonster(System.Convert.ToUInt32(vo.show));
+                AddMonster(vo.show);
             }
             else
             {

@@ -39,8 +39,8 @@ namespace com.game.manager
             }
             // A null URL counts as already loaded, so the other load alone completes the join. If
             // both URLs are null, the callback is never called.
-            bool modelUrlLoaded = (modelUrl == null) ? true : false;
-            bool mapUrlLoaded = (mapUrl == null) ? true : false;
+            bool modelUrlLoaded = modelUrl == null;
+            bool mapUrlLoaded = mapUrl == null;
             // The closures capture this flag. Only a cached model skips Instantiate, so the cached
             // object itself is retextured and returned.
             bool needInstantiate = true;

@@ -37,8 +37,8 @@ namespace com.game.module.Achievement
             }
             else
             {
-                SysAchievementTitleVo dataById = BaseDataMgr.instance.GetDataById<SysAchievementTitleVo>((byte) (MeVo.instance.AchieveLvl + 1));
-                if (this.MyPoint >= dataById.achievement)
+                SysAchievementTitleVo nextTitle = BaseDataMgr.instance.GetDataById<SysAchievementTitleVo>((byte) (MeVo.instance.AchieveLvl + 1));
+                if (this.MyPoint >= nextTitle.achievement)
                 {
                     this.isTitleTips = true;
                 }
@@ -56,10 +56,10 @@ namespace com.game.module.Achievement
 
         public void OnGetReward(ushort id)
         {
-            SysAchievementVo dataById = BaseDataMgr.instance.GetDataById<SysAchievementVo>(id);
-            if (dataById != null)
+            SysAchievementVo achievementVo = BaseDataMgr.instance.GetDataById<SysAchievementVo>(id);
+            if (achievementVo != null)
             {
-                PCustomDataType.PAchieve achieve = this.Info.list.Find(ac => (ac.type == dataById.type) && (ac.subtype == dataById.subtype));
+                PCustomDataType.PAchieve achieve = this.Info.list.Find(ac => (ac.type == achievementVo.type) && (ac.subtype == achievementVo.subtype));
                 achieve.doList.Remove(id);
                 achieve.doneList.Add(id);
                 this.CheckViewTips();
@@ -69,14 +69,14 @@ namespace com.game.module.Achievement
 
         public void OnGetRewardAll(List<ushort> list)
         {
-            foreach (ushort num in list)
+            foreach (ushort id in list)
             {
-                SysAchievementVo dataById = BaseDataMgr.instance.GetDataById<SysAchievementVo>(num);
-                if (dataById != null)
+                SysAchievementVo achievementVo = BaseDataMgr.instance.GetDataById<SysAchievementVo>(id);
+                if (achievementVo != null)
                 {
-                    PCustomDataType.PAchieve achieve = this.Info.list.Find(ac => (ac.type == dataById.type) && (ac.subtype == dataById.subtype));
-                    achieve.doList.Remove(num);
-                    achieve.doneList.Add(num);
+                    PCustomDataType.PAchieve achieve = this.Info.list.Find(ac => (ac.type == achievementVo.type) && (ac.subtype == achievementVo.subtype));
+                    achieve.doList.Remove(id);
+                    achieve.doneList.Add(id);
                     this.CheckViewTips();
                 }
             }
@@ -85,22 +85,22 @@ namespace com.game.module.Achievement
 
         public void OpenMessageView(AchieveUpdateMsg_37_3 msg)
         {
-            SysGuideLimitVo dataById = BaseDataMgr.instance.GetDataById<SysGuideLimitVo>(0xe2);
-            if (MeVo.instance.Level >= dataById.lvl)
+            SysGuideLimitVo guideLimit = BaseDataMgr.instance.GetDataById<SysGuideLimitVo>(0xe2);
+            if (MeVo.instance.Level >= guideLimit.lvl)
             {
-                List<SysAchievementTypeVo> dataListByType = BaseDataMgr.instance.GetDataListByType<SysAchievementTypeVo>();
+                List<SysAchievementTypeVo> typeList = BaseDataMgr.instance.GetDataListByType<SysAchievementTypeVo>();
                 for (int i = msg.doList.Count - 1; i >= 0; i--)
                 {
                     if (!this.doList.Contains(msg.doList[i]))
                     {
-                        SysAchievementVo vo2 = BaseDataMgr.instance.GetDataById<SysAchievementVo>(msg.doList[i]);
-                        for (int j = 0; j < dataListByType.Count; j++)
+                        SysAchievementVo achievementVo = BaseDataMgr.instance.GetDataById<SysAchievementVo>(msg.doList[i]);
+                        for (int j = 0; j < typeList.Count; j++)
                         {
-                            if ((dataListByType[j].type == vo2.type) && !this.doList.Contains(msg.doList[i]))
+                            if ((typeList[j].type == achievementVo.type) && !this.doList.Contains(msg.doList[i]))
                             {
                                 this.doList.Add(msg.doList[i]);
                                 AchievementMessageView item = new AchievementMessageView();
-                                item.Show(vo2.name, vo2.dec, dataListByType[j].icon);
+                                item.Show(achievementVo.name, achievementVo.dec, typeList[j].icon);
                                 this.messageList.Add(item);
                             }
                         }
@@ -110,7 +110,7 @@ namespace com.game.module.Achievement
                 {
                     if (Singleton<MapMode>.Instance.IsChangingScene)
                     {
-                        Singleton<MapMode>.Instance.changeMapFunc = new EventDelegate.Callback(this.messageList[0].OpenView);
+                        Singleton<MapMode>.Instance.changeMapFunc = this.messageList[0].OpenView;
                     }
                     else if (this.canOpenMessageView)
                     {

@@ -62,10 +62,10 @@ namespace Com.Game.Module.ClimbTower
             OpenView();
             this.item = item;
             fb_name.text = Singleton<ClimbTowerMode>.Instance.GetFullName(item.ThroughVo);
-            SysMapVo map = BaseDataMgr.instance.GetMapVo((uint)item.ThroughVo.map_id);
+            SysMapVo map = BaseDataMgr.instance.GetMapVo(item.ThroughVo.map_id);
             labLvl.text = LanguageManager.GetWord("ClimbTowerInfoView_100") + map.lvl;
             labDesc.text = map.desc;
-            uint[] monsteridList = BaseDataMgr.instance.GetMapMonList((uint)item.ThroughVo.map_id, true);
+            uint[] monsteridList = BaseDataMgr.instance.GetMapMonList(item.ThroughVo.map_id, true);
             List<SysMonsterVo> monsterList = new List<SysMonsterVo>();
             int index = 0;
             foreach (uint id in monsteridList)
@@ -95,7 +95,7 @@ namespace Com.Game.Module.ClimbTower
             monsterContainerList.ForEach(c => c.SetActive(false));
             foreach (SysMonsterVo vo in monsterList)
             {
-                 monsterContainerList[index].setMonster((uint)vo.id, ViewLayer.TopUILabyer, false, true);
+                 monsterContainerList[index].setMonster(vo.id, ViewLayer.TopUILabyer, false, true);
                 monsterContainerList[index].SetActive(true);
                 index++;
             }
@@ -107,7 +107,7 @@ namespace Com.Game.Module.ClimbTower
             {
                 Singleton<TrumpListView>.Instance.OpenToSelectPet(TRUMP_GROUP_TYPE.Temp,()=> {
                     Singleton<ClimbTowerMode>.Instance.Layer = item.ThroughVo.layer;
-                    Singleton<MapMode>.Instance.changeScene((uint)item.ThroughVo.map_id, true, 5f, 1.5f, 0u, null);
+                    Singleton<MapMode>.Instance.changeScene(item.ThroughVo.map_id, true, 5f, 1.5f, 0u, null);
                     Singleton<ClimbTowerControl>.Instance.CloseClimbTowerView();
                     Singleton<StateLevelMenuView>.Instance.CloseView();
                 });

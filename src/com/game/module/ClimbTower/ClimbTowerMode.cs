@@ -104,14 +104,14 @@ namespace Com.Game.Module.ClimbTower
             {
                 if (this.LastMapId == 0u)
                 {
-                    return (uint)BaseDataMgr.instance.GetTowerList()[0].id;
+                    return BaseDataMgr.instance.GetTowerList()[0].id;
                 }
-                uint num = (uint)BaseDataMgr.instance.GetTower(this.LastMapId).next;
-                if (num == 0u)
+                uint nextId = BaseDataMgr.instance.GetTower(this.LastMapId).next;
+                if (nextId == 0u)
                 {
-                    num = this.LastMapId + 1u;
+                    nextId = this.LastMapId + 1u;
                 }
-                return num;
+                return nextId;
             }
         }
 
@@ -240,7 +240,7 @@ namespace Com.Game.Module.ClimbTower
         {
             if (!this._isFirst && this.LastMapId != msg.mapid)
             {
-                SysThroughVo tower = BaseDataMgr.instance.GetTower((uint)msg.mapid);
+                SysThroughVo tower = BaseDataMgr.instance.GetTower(msg.mapid);
                 if (tower != null)
                 {
                     this.SpiritPoint_Add = tower.spirit_point;
@@ -260,19 +260,17 @@ namespace Com.Game.Module.ClimbTower
 
         private void SetNextMapInfo(uint maxId)
         {
-            uint map_id = (uint)BaseDataMgr.instance.GetTower((maxId == 0u) ? 10001u : maxId).map_id;
+            uint map_id = BaseDataMgr.instance.GetTower((maxId == 0u) ? 10001u : maxId).map_id;
             SysMapVo sysMapVo = BaseDataMgr.instance.GetMapVo((MaxId == 0u) ? map_id : (map_id + 1u));
-            bool flag = sysMapVo == null;
-            if (flag)
+            if (sysMapVo == null)
             {
                 sysMapVo = BaseDataMgr.instance.GetMapVo(map_id + 2u);
             }
-            bool flag2 = sysMapVo == null;
-            if (flag2)
+            if (sysMapVo == null)
             {
                 sysMapVo = BaseDataMgr.instance.GetMapVo(map_id);
             }
-            this.nextNeedFight = (ulong)sysMapVo.fight_capacity;
+            this.nextNeedFight = sysMapVo.fight_capacity;
             this.nextLevel = sysMapVo.lvl;
             this.nextName = sysMapVo.name;
         }
@@ -319,8 +317,7 @@ namespace Com.Game.Module.ClimbTower
             List<SysThroughVo> towerList = BaseDataMgr.instance.GetTowerList();
             foreach (SysThroughVo current in towerList)
             {
-                bool flag = current.map_id == (long)mapId;
-                if (flag)
+                if (current.map_id == mapId)
                 {
                     return true;
                 }
@@ -387,36 +384,26 @@ namespace Com.Game.Module.ClimbTower
             SysThroughVo tower = BaseDataMgr.instance.GetTower(this.MapId);
             while (tower != null)
             {
-                int[][] arrayStringToInt = StringUtils.GetArrayStringToInt2(tower.goods);
-                int[][] array = arrayStringToInt;
-                for (int i = 0; i < array.Length; i++)
+                int[][] goods = StringUtils.GetArrayStringToInt2(tower.goods);
+                for (int i = 0; i < goods.Length; i++)
                 {
-                    int[] array2 = array[i];
-                    bool flag = array2[0] == 120000L;
-                    if (flag)
+                    if (goods[i][0] == 120000)
                     {
                         return tower;
                     }
                 }
-                tower = BaseDataMgr.instance.GetTower((uint)tower.next);
+                tower = BaseDataMgr.instance.GetTower(tower.next);
             }
             return tower;
         }
 
         public string GetFullName(SysThroughVo vo)
         {
-            bool flag = vo == null;
-            string result;
-            if (flag)
+            if (vo == null)
             {
-                result = string.Empty;
+                return string.Empty;
             }
-            else
-            {
-                string name = BaseDataMgr.instance.GetDataById<SysMapVo>((uint)vo.map_id).name;
-                result = name;
-            }
-            return result;
+            return BaseDataMgr.instance.GetDataById<SysMapVo>(vo.map_id).name;
         }
     }
 }

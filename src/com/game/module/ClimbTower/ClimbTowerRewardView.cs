@@ -41,7 +41,7 @@ namespace Com.Game.Module.ClimbTower
             this.labCur_sh = base.FindInChild<UILabel>("cur_sh/value");
             this.labCur_sp = base.FindInChild<UILabel>("cur_sp/value");
             this.labStage = base.FindInChild<UILabel>("stage/value");
-            this.btnOk.onClick = new UIWidgetContainer.VoidDelegate(this.RewardOk);
+            this.btnOk.onClick = this.RewardOk;
         }
 
         private void RewardOk(GameObject obj)

@@ -296,7 +296,7 @@ namespace com.game.module.Quiz
             if (quiz != null && remainTime > 1)
             {
                 labNum.text = quiz.index + "/" + 30;
-                quizVo = BaseDataMgr.instance.GetDataById<SysQuizVo>((uint)quiz.id);
+                quizVo = BaseDataMgr.instance.GetDataById<SysQuizVo>(quiz.id);
                 labA1.text = "A.  " + quizVo.answer_1;
                 labA2.text = "B.  " + quizVo.answer_2;
                 labDesc.text = quiz.index + "." + quizVo.question;
