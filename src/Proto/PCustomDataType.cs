@@ -1,4 +1,4 @@
-// Record types nested in PCustomDataType, named by the xLua delegate bridge (src/XLua) and the modules; other issues add the fields their code reads.
+// Record types nested in PCustomDataType, named by the xLua delegate bridge (src/XLua) and the modules; each holds only the fields that code reads.
 public partial class PCustomDataType
 {
     public class PChatPushGoods : Proto.BaseProto { }
